@@ -1,0 +1,1101 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Security.AccessControl;
+using System.Security.Cryptography;
+using System.Security.Principal;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Zip;
+using Galdebex.AutoUpdater.VersionCenterService;
+
+namespace Galdebex.AutoUpdater
+{
+    public class UpdateCompletedEventArgs : EventArgs
+    {
+        public bool Succeed { get; set; }
+
+        public string Message { get; set; }
+
+        public UpdateCompletedEventArgs(bool succeed, string message)
+        {
+            this.Succeed = succeed;
+            this.Message = message;
+        }
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class UpdateContext
+    {
+        public static string MainAppFileName { get; set; }
+
+        public static string MainProcessName { get; set; }
+
+        public static UpdateType UpdateType { get; set; }
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class CompressHelper
+    {
+		public static void ZipFiles(List<string> filesToZip, string path, int compression)
+		{
+			if (compression < 0 || compression > 9)
+			{
+				throw new ArgumentException("Invalid compression rate.");
+			}
+			if (!Directory.Exists(new FileInfo(path).Directory.ToString()))
+			{
+				throw new ArgumentException("The Path does not exist.");
+			}
+			foreach (string text in filesToZip)
+			{
+				if (!File.Exists(text))
+				{
+					throw new ArgumentException(string.Format("The File {0} does not exist!", text));
+				}
+			}
+			byte[] array = CompressHelper.ZipFiles(filesToZip, compression);
+			File.WriteAllBytes(path, array);
+		}
+
+		public static byte[] ZipFiles(List<string> filesToZip, int compression)
+		{
+			if (compression < 0 || compression > 9)
+			{
+				throw new ArgumentException("Invalid compression rate.");
+			}
+			foreach (string text in filesToZip)
+			{
+				if (!File.Exists(text))
+				{
+					throw new ArgumentException(string.Format("The File {0} does not exist!", text));
+				}
+			}
+			byte[] array = null;
+			Crc32 crc = new Crc32();
+			using (MemoryStream memoryStream = new MemoryStream())
+			{
+				using (ZipOutputStream zipOutputStream = new ZipOutputStream(memoryStream))
+				{
+					zipOutputStream.SetLevel(compression);
+					for (int i = 0; i < filesToZip.Count; i++)
+					{
+						ZipEntry zipEntry = new ZipEntry(Path.GetFileName(filesToZip[i]));
+						zipEntry.DateTime = DateTime.Now;
+						using (FileStream fileStream = File.OpenRead(filesToZip[i]))
+						{
+							byte[] array2 = new byte[fileStream.Length];
+							fileStream.Read(array2, 0, array2.Length);
+							zipEntry.Size = fileStream.Length;
+							fileStream.Close();
+							crc.Reset();
+							crc.Update(array2);
+							zipEntry.Crc = crc.Value;
+							zipOutputStream.PutNextEntry(zipEntry);
+							zipOutputStream.Write(array2, 0, array2.Length);
+						}
+					}
+					zipOutputStream.Finish();
+				}
+				array = memoryStream.ToArray();
+			}
+			return array;
+		}
+
+		public static void UnZip(string sourceFile, string targetFolder)
+		{
+			CompressHelper.UnZip(FileHelper.GetFileBuffer(sourceFile), targetFolder);
+		}
+
+		public static void UnZip(byte[] filebuffer, string targetFolder)
+		{
+			ZipFile zipFile = null;
+			MemoryStream memoryStream = null;
+			Stream stream = null;
+			try
+			{
+				memoryStream = new MemoryStream(filebuffer);
+				zipFile = new ZipFile(memoryStream);
+				string fullTargetFolder = Path.GetFullPath(string.IsNullOrEmpty(targetFolder) ? "." : targetFolder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+				foreach (object obj in zipFile)
+				{
+					ZipEntry zipEntry = (ZipEntry)obj;
+					if (!zipEntry.IsDirectory)
+					{
+						string name = zipEntry.Name;
+						string text = Path.Combine(targetFolder, name);
+						if (!Path.GetFullPath(text).StartsWith(fullTargetFolder, StringComparison.OrdinalIgnoreCase))
+						{
+							continue;
+						}
+						stream = zipFile.GetInputStream(zipEntry);
+						string directoryName = Path.GetDirectoryName(text);
+						if (directoryName.Length > 0)
+						{
+							Directory.CreateDirectory(directoryName);
+						}
+						if (!(text.ToString() == string.Empty))
+						{
+							using (FileStream fileStream = File.Create(text))
+							{
+								int num = 4096;
+								byte[] array = new byte[4096];
+								for (;;)
+								{
+									num = stream.Read(array, 0, array.Length);
+									if (num <= 0)
+									{
+										break;
+									}
+									fileStream.Write(array, 0, num);
+								}
+							}
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (stream != null)
+				{
+					stream.Close();
+				}
+				if (memoryStream != null)
+				{
+					memoryStream.Close();
+				}
+				if (zipFile != null)
+				{
+					zipFile.Close();
+				}
+			}
+		}
+
+		public static string UnZipFirstTextFile(byte[] filebuffer)
+		{
+			string result = null;
+			ZipFile zipFile = null;
+			MemoryStream memoryStream = null;
+			Stream stream = null;
+			try
+			{
+				memoryStream = new MemoryStream(filebuffer);
+				zipFile = new ZipFile(memoryStream);
+				foreach (object obj in zipFile)
+				{
+					ZipEntry zipEntry = (ZipEntry)obj;
+					if (!zipEntry.IsDirectory)
+					{
+						stream = zipFile.GetInputStream(zipEntry);
+						result = new StreamReader(stream).ReadToEnd();
+					}
+				}
+			}
+			finally
+			{
+				if (stream != null)
+				{
+					stream.Close();
+				}
+				if (memoryStream != null)
+				{
+					memoryStream.Close();
+				}
+				if (zipFile != null)
+				{
+					zipFile.Close();
+				}
+			}
+			return result;
+		}
+
+		public static byte[] ZipText(string text)
+		{
+			if (string.IsNullOrEmpty(text))
+			{
+				return new byte[0];
+			}
+			byte[] result = null;
+			try
+			{
+				byte[] bytes = Encoding.Unicode.GetBytes(text);
+				using (MemoryStream memoryStream = new MemoryStream())
+				{
+					using (GZipStream gzipStream = new GZipStream(memoryStream, CompressionMode.Compress, true))
+					{
+						gzipStream.Write(bytes, 0, bytes.Length);
+					}
+					memoryStream.Position = 0L;
+					byte[] array = new byte[memoryStream.Length];
+					memoryStream.Read(array, 0, array.Length);
+					result = new byte[array.Length + 4];
+					Buffer.BlockCopy(array, 0, result, 4, array.Length);
+					Buffer.BlockCopy(BitConverter.GetBytes(bytes.Length), 0, result, 0, 4);
+				}
+			}
+			catch
+			{
+			}
+			return result;
+		}
+
+		public static string UnZipText(byte[] buffer)
+		{
+			if (buffer == null)
+			{
+				return "";
+			}
+			string text = null;
+			try
+			{
+				using (MemoryStream memoryStream = new MemoryStream())
+				{
+					int num = BitConverter.ToInt32(buffer, 0);
+					memoryStream.Write(buffer, 4, buffer.Length - 4);
+					byte[] array = new byte[num];
+					memoryStream.Position = 0L;
+					using (GZipStream gzipStream = new GZipStream(memoryStream, CompressionMode.Decompress))
+					{
+						gzipStream.Read(array, 0, array.Length);
+					}
+					text = Encoding.Unicode.GetString(array);
+					if (text.EndsWith("\0"))
+					{
+						text = text.TrimEnd(new char[1]);
+					}
+				}
+			}
+			catch (Exception)
+			{
+			}
+			return text;
+		}
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class Downloader : IDisposable
+    {
+        public event EventHandler<DownloadCompletedEventArgs> DownloadCompleted;
+
+        public event Downloader.DownloadProgressChanged OnDownloadProgressChanged;
+
+        public event EventHandler<AutoUpdateErrorEventArgs> DownloadError;
+
+        private string downLoadFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "download");
+
+        private WebClient clientDownload = new WebClient();
+
+        private string packageZipPath = string.Empty;
+
+        public Downloader()
+        {
+            this.clientDownload.DownloadProgressChanged += this.UpdateDownloadProgressChanged;
+            this.clientDownload.DownloadFileCompleted += this.UpdateDownloadFileCompleted;
+        }
+
+        public void StartDownload(UpdatePackage newPackage)
+        {
+            try
+            {
+                if (!Directory.Exists(this.downLoadFolder))
+                {
+                    Directory.CreateDirectory(this.downLoadFolder);
+                }
+                this.packageZipPath = Path.Combine(this.downLoadFolder, Guid.NewGuid().ToString() + ".zip");
+                this.clientDownload.DownloadFileAsync(new Uri(newPackage.DownloadAddress), this.packageZipPath);
+            }
+            catch (Exception e)
+            {
+                LogHelper.LogEx(e);
+                EventHandler<AutoUpdateErrorEventArgs> downloadError = this.DownloadError;
+                if (downloadError != null)
+                {
+                    downloadError(null, new AutoUpdateErrorEventArgs
+                    {
+                        ErrorMsg = "Failed to download file(s) :("
+                    });
+                }
+            }
+        }
+
+        private void UpdateDownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+            this.clientDownload.DownloadProgressChanged -= this.UpdateDownloadProgressChanged;
+            this.clientDownload.DownloadFileCompleted -= this.UpdateDownloadFileCompleted;
+            this.clientDownload.Dispose();
+            EventHandler<DownloadCompletedEventArgs> downloadCompleted = this.DownloadCompleted;
+            if (downloadCompleted == null)
+            {
+                return;
+            }
+            downloadCompleted(this, new DownloadCompletedEventArgs(this.packageZipPath));
+        }
+
+        private void UpdateDownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
+        {
+            Downloader.DownloadProgressChanged onDownloadProgressChanged = this.OnDownloadProgressChanged;
+            if (onDownloadProgressChanged == null)
+            {
+                return;
+            }
+            onDownloadProgressChanged(e.ProgressPercentage);
+        }
+
+        public void Dispose()
+        {
+        }
+
+        public delegate void DownloadProgressChanged(int progress);
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public static class EncryptHelper
+    {
+        public static string InreversibleEncrypt(string cleartext)
+        {
+            return BitConverter.ToString(new MD5CryptoServiceProvider().ComputeHash(Encoding.Default.GetBytes(cleartext)), 4, 8).Replace("-", "");
+        }
+
+        public static string Encrypt(string cleartext)
+        {
+            return EncryptHelper.Encrypt(cleartext, EncryptHelper.shareKey);
+        }
+
+        public static byte[] Encrypt(byte[] clearData, byte[] Key, byte[] IV)
+        {
+            byte[] result = null;
+            using (MemoryStream memoryStream = new MemoryStream())
+            {
+                using (Rijndael rijndael = Rijndael.Create())
+                {
+                    rijndael.Key = Key;
+                    rijndael.IV = IV;
+                    using (CryptoStream cryptoStream = new CryptoStream(memoryStream, rijndael.CreateEncryptor(), CryptoStreamMode.Write))
+                    {
+                        cryptoStream.Write(clearData, 0, clearData.Length);
+                    }
+                    result = memoryStream.ToArray();
+                }
+            }
+            return result;
+        }
+
+        public static string Encrypt(string clearText, string password)
+        {
+            byte[] bytes = Encoding.Default.GetBytes(clearText);
+            PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
+            return Convert.ToBase64String(EncryptHelper.Encrypt(bytes, passwordDeriveBytes.GetBytes(32), passwordDeriveBytes.GetBytes(16)));
+        }
+
+        public static byte[] Encrypt(byte[] clearData, string password)
+        {
+            PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
+            return EncryptHelper.Encrypt(clearData, passwordDeriveBytes.GetBytes(32), passwordDeriveBytes.GetBytes(16));
+        }
+
+        public static void Encrypt(string fileIn, string fileOut, string password)
+        {
+            FileStream fileStream = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
+            FileStream fileStream2 = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+            PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
+            Rijndael rijndael = Rijndael.Create();
+            rijndael.Key = passwordDeriveBytes.GetBytes(32);
+            rijndael.IV = passwordDeriveBytes.GetBytes(16);
+            CryptoStream cryptoStream = new CryptoStream(fileStream2, rijndael.CreateEncryptor(), CryptoStreamMode.Write);
+            int num = 4096;
+            byte[] array = new byte[num];
+            int num2;
+            do
+            {
+                num2 = fileStream.Read(array, 0, num);
+                cryptoStream.Write(array, 0, num2);
+            }
+            while (num2 != 0);
+            cryptoStream.Close();
+            fileStream.Close();
+        }
+
+        public static void EncryptToFile(string clearText, string fileOut)
+        {
+            if (File.Exists(fileOut))
+            {
+                File.Delete(fileOut);
+            }
+            using (FileStream fileStream = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write))
+            {
+                PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(EncryptHelper.shareKey, EncryptHelper.publicKey);
+                using (Rijndael rijndael = Rijndael.Create())
+                {
+                    rijndael.Key = passwordDeriveBytes.GetBytes(32);
+                    rijndael.IV = passwordDeriveBytes.GetBytes(16);
+                    using (CryptoStream cryptoStream = new CryptoStream(fileStream, rijndael.CreateEncryptor(), CryptoStreamMode.Write))
+                    {
+                        using (MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(clearText)))
+                        {
+                            int num = 4096;
+                            byte[] buffer = new byte[num];
+                            int count;
+                            do
+                            {
+                                if (memoryStream.Length == memoryStream.Position)
+                                {
+                                    break;
+                                }
+                                if (memoryStream.Length < memoryStream.Position + (long)num)
+                                {
+                                    num = Convert.ToInt32(memoryStream.Length - memoryStream.Position);
+                                    buffer = new byte[num];
+                                    count = memoryStream.Read(buffer, 0, num);
+                                }
+                                else
+                                {
+                                    count = memoryStream.Read(buffer, 0, num);
+                                }
+                                cryptoStream.Write(buffer, 0, count);
+                            }
+                            while (count != 0);
+                        }
+                    }
+                }
+            }
+        }
+
+        public static byte[] Decrypt(byte[] cipherData, byte[] Key, byte[] IV)
+        {
+            byte[] result = null;
+            using (MemoryStream memoryStream = new MemoryStream())
+            {
+                using (Rijndael rijndael = Rijndael.Create())
+                {
+                    rijndael.Key = Key;
+                    rijndael.IV = IV;
+                    using (CryptoStream cryptoStream = new CryptoStream(memoryStream, rijndael.CreateDecryptor(), CryptoStreamMode.Write))
+                    {
+                        cryptoStream.Write(cipherData, 0, cipherData.Length);
+                    }
+                    result = memoryStream.ToArray();
+                }
+            }
+            return result;
+        }
+
+        public static string Decrypt(string cipherText)
+        {
+            return EncryptHelper.Decrypt(cipherText, EncryptHelper.shareKey);
+        }
+
+        public static string Decrypt(string cipherText, string password)
+        {
+            byte[] cipherData = Convert.FromBase64String(cipherText);
+            PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
+            return Encoding.Default.GetString(EncryptHelper.Decrypt(cipherData, passwordDeriveBytes.GetBytes(32), passwordDeriveBytes.GetBytes(16)));
+        }
+
+        public static byte[] Decrypt(byte[] cipherData, string password)
+        {
+            PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
+            return EncryptHelper.Decrypt(cipherData, passwordDeriveBytes.GetBytes(32), passwordDeriveBytes.GetBytes(16));
+        }
+
+        public static void Decrypt(string fileIn, string fileOut, string password)
+        {
+            using (FileStream fileStream = new FileStream(fileIn, FileMode.Open, FileAccess.Read))
+            {
+                using (FileStream fileStream2 = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write))
+                {
+                    PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
+                    using (Rijndael rijndael = Rijndael.Create())
+                    {
+                        rijndael.Key = passwordDeriveBytes.GetBytes(32);
+                        rijndael.IV = passwordDeriveBytes.GetBytes(16);
+                        using (CryptoStream cryptoStream = new CryptoStream(fileStream2, rijndael.CreateDecryptor(), CryptoStreamMode.Write))
+                        {
+                            int num = 64;
+                            byte[] array = new byte[num];
+                            int num2;
+                            do
+                            {
+                                num2 = fileStream.Read(array, 0, num);
+                                cryptoStream.Write(array, 0, num2);
+                            }
+                            while (num2 != 0);
+                        }
+                    }
+                }
+            }
+        }
+
+        public static string DecryptFromFile(string fileIn)
+        {
+            string text = "";
+            if (File.Exists(fileIn))
+            {
+                using (MemoryStream memoryStream = new MemoryStream())
+                {
+                    using (FileStream fileStream = new FileStream(fileIn, FileMode.Open, FileAccess.Read))
+                    {
+                        PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(EncryptHelper.shareKey, EncryptHelper.publicKey);
+                        using (Rijndael rijndael = Rijndael.Create())
+                        {
+                            rijndael.Key = passwordDeriveBytes.GetBytes(32);
+                            rijndael.IV = passwordDeriveBytes.GetBytes(16);
+                            using (CryptoStream cryptoStream = new CryptoStream(memoryStream, rijndael.CreateDecryptor(), CryptoStreamMode.Write))
+                            {
+                                int num = 1024;
+                                byte[] buffer = new byte[num];
+                                int count;
+                                do
+                                {
+                                    if (fileStream.Length == fileStream.Position)
+                                    {
+                                        break;
+                                    }
+                                    if (fileStream.Length < fileStream.Position + (long)num)
+                                    {
+                                        num = Convert.ToInt32(fileStream.Length - fileStream.Position);
+                                        buffer = new byte[num];
+                                        count = fileStream.Read(buffer, 0, num);
+                                    }
+                                    else
+                                    {
+                                        count = fileStream.Read(buffer, 0, num);
+                                    }
+                                    cryptoStream.Write(buffer, 0, count);
+                                }
+                                while (count != 0);
+                            }
+                        }
+                    }
+                    text = Encoding.UTF8.GetString(memoryStream.GetBuffer());
+                    text = text.TrimEnd(new char[]
+                    {
+                        Convert.ToChar("\0")
+                    });
+                }
+            }
+            return text;
+        }
+
+        private static byte[] publicKey = Encoding.UTF8.GetBytes("SALT_PLACEHOLDER");
+
+        private static string shareKey = "SHARE_KEY_PLACEHOLDER";
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class AutoUpdateErrorEventArgs : EventArgs
+    {
+        public string ErrorMsg { get; set; }
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class DownloadCompletedEventArgs : EventArgs
+    {
+        public string LocalDownloadedPackagePath { get; private set; }
+
+        public DownloadCompletedEventArgs(string localDownloadPackagePath)
+        {
+            this.LocalDownloadedPackagePath = localDownloadPackagePath;
+        }
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class FileHelper
+    {
+        public static bool TryCreateFolder(string path)
+        {
+            if (Directory.Exists(path))
+            {
+                return true;
+            }
+            try
+            {
+                Directory.CreateDirectory(path);
+                return true;
+            }
+            catch (Exception)
+            {
+            }
+            return false;
+        }
+
+        public static string GetGuid()
+        {
+            return Guid.NewGuid().ToString();
+        }
+
+        public static bool SaveTextFile(string path, string content)
+        {
+            if (File.Exists(path))
+            {
+                return false;
+            }
+            try
+            {
+                using (StreamWriter streamWriter = File.CreateText(path))
+                {
+                    streamWriter.Write(content);
+                    streamWriter.Flush();
+                    streamWriter.Close();
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+            }
+            return false;
+        }
+
+        public static byte[] GetFileBuffer(string filePath)
+        {
+            byte[] result;
+            using (FileStream fileStream = File.Open(filePath, FileMode.Open))
+            {
+                try
+                {
+                    List<byte> list = new List<byte>();
+                    for (;;)
+                    {
+                        int num = fileStream.ReadByte();
+                        if (num == -1)
+                        {
+                            break;
+                        }
+                        byte item = (byte)num;
+                        list.Add(item);
+                    }
+                    result = list.ToArray();
+                }
+                catch
+                {
+                    result = null;
+                }
+            }
+            return result;
+        }
+
+        public static void CreateFolder(string path)
+        {
+            if (!Directory.Exists(path))
+            {
+                Directory.CreateDirectory(path);
+            }
+        }
+
+        public static void SaveFile2ShareFolder(string filePath, string shareFolder, string username, string password)
+        {
+            try
+            {
+                if (!FileHelper.CheckWritePermission(shareFolder))
+                {
+                    FileHelper.ConnectFolder(shareFolder, username, password);
+                }
+                FileHelper.CopyFile(filePath, shareFolder);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        public static bool CheckWritePermission(string path)
+        {
+            try
+            {
+                new List<FileSystemRights>();
+                foreach (FileSystemAccessRule fileSystemAccessRule in Directory.GetAccessControl(path, AccessControlSections.Access).GetAccessRules(true, true, typeof(NTAccount)))
+                {
+                    if (fileSystemAccessRule.FileSystemRights.ToString().Contains("WriteData"))
+                    {
+                        return true;
+                    }
+                    if (fileSystemAccessRule.FileSystemRights.ToString().Contains("ChangePermissions"))
+                    {
+                        return true;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            return false;
+        }
+
+        public static bool ConnectFolder(string folder, string username, string password)
+        {
+            bool flag = false;
+            Process process = new Process();
+            try
+            {
+                process.StartInfo.FileName = "net.exe";
+                process.StartInfo.Arguments = "use \"" + (folder ?? "").Replace("\"", "") + "\" /User:\"" + (username ?? "").Replace("\"", "") + "\" \"" + (password ?? "").Replace("\"", "") + "\" /PERSISTENT:YES";
+                process.StartInfo.UseShellExecute = false;
+                process.StartInfo.RedirectStandardOutput = true;
+                process.StartInfo.RedirectStandardError = true;
+                process.StartInfo.CreateNoWindow = true;
+                process.Start();
+                while (!process.HasExited)
+                {
+                    process.WaitForExit(1000);
+                }
+                string text = process.StandardError.ReadToEnd();
+                process.StandardError.Close();
+                if (string.IsNullOrEmpty(text))
+                {
+                    flag = true;
+                }
+            }
+            catch
+            {
+            }
+            finally
+            {
+                process.Close();
+                process.Dispose();
+            }
+            return flag;
+        }
+
+        public static void CopyFile(string filePath, string folder)
+        {
+            if (File.Exists(filePath))
+            {
+                try
+                {
+                    FileInfo fileInfo = new FileInfo(filePath);
+                    string path = folder + "\\" + fileInfo.Name;
+                    File.Copy(filePath, path, true);
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        public static string MD5File(string fileName)
+        {
+            return FileHelper.HashFile(fileName, "md5");
+        }
+
+        public static string SHA1File(string fileName)
+        {
+            return FileHelper.HashFile(fileName, "sha1");
+        }
+
+        private static string HashFile(string fileName, string algName)
+        {
+            if (!File.Exists(fileName))
+            {
+                return string.Empty;
+            }
+            string result;
+            using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+            {
+                result = FileHelper.ByteArrayToHexString(FileHelper.HashData(fileStream, algName));
+            }
+            return result;
+        }
+
+        private static byte[] HashData(Stream stream, string algName)
+        {
+            if (algName == null)
+            {
+                throw new ArgumentNullException("algName can not be null");
+            }
+            HashAlgorithm hashAlgorithm;
+            if (string.Compare(algName, "sha1", true) == 0)
+            {
+                hashAlgorithm = SHA1.Create();
+            }
+            else
+            {
+                if (string.Compare(algName, "md5", true) != 0)
+                {
+                    throw new Exception("algName should be sha1 or md5");
+                }
+                hashAlgorithm = MD5.Create();
+            }
+            return hashAlgorithm.ComputeHash(stream);
+        }
+
+        private static string ByteArrayToHexString(byte[] buf)
+        {
+            return BitConverter.ToString(buf).Replace("-", "");
+        }
+
+        public static void DeleteFile(string filePath)
+        {
+            try
+            {
+                File.Delete(filePath);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        public static string BASE_PATH = AppDomain.CurrentDomain.BaseDirectory;
+
+        public static string HTML_PATH = Path.Combine(FileHelper.BASE_PATH, "html");
+
+        public static string TEMP_PATH = Path.Combine(FileHelper.BASE_PATH, "html");
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class FileUpdatedEventArgs : EventArgs
+    {
+        public FileUpdatedEventArgs(string updatedFile, int updated, int tatol)
+        {
+            this.UpdatedFile = updatedFile;
+            this.UpdatedFileCount = updated;
+            this.Tatol = tatol;
+        }
+
+        public FileUpdatedEventArgs(string progressDescription)
+        {
+            this.ProgressDescription = progressDescription;
+        }
+
+        public FileUpdatedEventArgs()
+        {
+        }
+
+        public string UpdatedFile { get; set; }
+
+        public int UpdatedFileCount { get; set; }
+
+        public int Tatol { get; set; }
+
+        public bool Error { get; set; }
+
+        public string ErrorMsg { get; set; }
+
+        public string ProgressDescription { get; set; }
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    internal static class GlobalCache
+    {
+        private static IVersionControlService versionControlService;
+
+        internal static IVersionControlService VersionControlService
+        {
+            get
+            {
+                if (GlobalCache.versionControlService == null)
+                {
+                    System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding
+                    {
+                        CloseTimeout = new TimeSpan(0, 10, 0),
+                        OpenTimeout = new TimeSpan(0, 10, 0),
+                        ReceiveTimeout = new TimeSpan(0, 10, 0),
+                        SendTimeout = new TimeSpan(0, 10, 0),
+                        MaxReceivedMessageSize = 2147483647L,
+                        MaxBufferPoolSize = 9223372036854775807L,
+                        MaxBufferSize = 2147483647
+                    };
+                    binding.ReaderQuotas.MaxStringContentLength = 2147483647;
+                    binding.ReaderQuotas.MaxArrayLength = 2147483647;
+                    binding.ReaderQuotas.MaxBytesPerRead = 2147483647;
+                    System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress("http://versioncenter.example:80/VersionCenterService");
+                    GlobalCache.versionControlService = new VersionControlServiceClient(binding, endpointAddress);
+                }
+                return GlobalCache.versionControlService;
+            }
+        }
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class LogHelper
+    {
+        public static string BasePath
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(LogHelper._basePath))
+                {
+                    try
+                    {
+                        LogHelper._basePath = AppDomain.CurrentDomain.BaseDirectory;
+                    }
+                    catch
+                    {
+                    }
+                }
+                return LogHelper._basePath;
+            }
+        }
+
+        public static void LogInfo(string info)
+        {
+            LogHelper.LogInfo(info, LogType.Info);
+        }
+
+        public static void LogEx(Exception ex)
+        {
+            LogHelper.LogInfo(ex.Message + "\r\n" + ex.StackTrace, LogType.Error);
+        }
+
+        private static void LogInfo(string info, LogType logType)
+        {
+            lock (LogHelper.synchLock)
+            {
+                try
+                {
+                    LogHelper.logFile = new FileInfo(Path.Combine(LogHelper.BasePath, "Log\\") + Enum.GetName(typeof(LogType), logType) + "\\" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+                    if (!Directory.Exists(Path.Combine(LogHelper.BasePath, "Log\\") + Enum.GetName(typeof(LogType), logType)))
+                    {
+                        Directory.CreateDirectory(Path.Combine(LogHelper.BasePath, "Log\\") + Enum.GetName(typeof(LogType), logType));
+                    }
+                    if (!LogHelper.logFile.Exists)
+                    {
+                        LogHelper.logWriter = LogHelper.logFile.CreateText();
+                    }
+                    else
+                    {
+                        LogHelper.logWriter = LogHelper.logFile.AppendText();
+                    }
+                    LogHelper.logWriter.WriteLine(DateTime.Now.ToString("HH:mm:ss") + "  " + info);
+                    LogHelper.logWriter.Close();
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        private static object synchLock = new object();
+
+        public static FileInfo logFile;
+
+        public static StreamWriter logWriter;
+
+        private static string _basePath;
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class SerializerHelper
+    {
+        public static T Deserializer<T>(byte[] XML)
+        {
+            using (MemoryStream memoryStream = new MemoryStream())
+            {
+                try
+                {
+                    memoryStream.Write(XML, 0, XML.Length);
+                    memoryStream.Position = 0L;
+                    XmlSerializer serializer = new XmlSerializer(typeof(T));
+                    using (XmlTextReader xmlTextReader = new XmlTextReader(memoryStream))
+                    {
+                        xmlTextReader.DtdProcessing = DtdProcessing.Prohibit;
+                        xmlTextReader.XmlResolver = null;
+                        xmlTextReader.Normalization = false;
+                        return (T)((object)serializer.Deserialize(xmlTextReader));
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                return default(T);
+            }
+        }
+
+        public static byte[] Serializer(object input)
+        {
+            if (input == null)
+            {
+                return null;
+            }
+
+            byte[] result;
+            using (MemoryStream memoryStream = new MemoryStream())
+            {
+                try
+                {
+                    XmlSerializer xmlSerializer = new XmlSerializer(input.GetType());
+                    xmlSerializer.Serialize(memoryStream, input);
+                    result = memoryStream.ToArray();
+                }
+                catch
+                {
+                    result = null;
+                }
+            }
+            return result;
+        }
+
+
+        public static T Deserializer<T>(string XML)
+        {
+            return SerializerHelper.Deserializer<T>(Encoding.UTF8.GetBytes(XML));
+        }
+
+        public static string SerializerToString(object input)
+        {
+            return Encoding.UTF8.GetString(SerializerHelper.Serializer(input));
+        }
+    }
+}
+
+namespace Galdebex.AutoUpdater
+{
+    public class StandardUpdateFileCopy : IUpdateFileCopy
+    {
+        public StandardUpdateFileCopy()
+        {
+            if (!Directory.Exists(this._tempFolder))
+            {
+                Directory.CreateDirectory(this._tempFolder);
+            }
+        }
+
+        public void Replace(string sourceFile)
+        {
+            this.Replace(sourceFile, "");
+        }
+
+        public void Replace(string sourceFile, string folder)
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
+            if (!Directory.Exists(path))
+            {
+                Directory.CreateDirectory(path);
+            }
+            string path2 = Path.Combine(folder, new FileInfo(sourceFile).Name);
+            if (File.Exists(path2))
+            {
+                File.Move(path2, "temp/" + Guid.NewGuid().ToString());
+            }
+            File.Move(sourceFile, path2);
+        }
+
+        private string _tempFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp");
+    }
+}
