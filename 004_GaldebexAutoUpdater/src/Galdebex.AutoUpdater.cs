@@ -11,7 +11,7 @@ using System.Security.Principal;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 using Galdebex.AutoUpdater.VersionCenterService;
 
@@ -920,7 +920,7 @@ namespace Galdebex.AutoUpdater
                     binding.ReaderQuotas.MaxStringContentLength = 2147483647;
                     binding.ReaderQuotas.MaxArrayLength = 2147483647;
                     binding.ReaderQuotas.MaxBytesPerRead = 2147483647;
-                    System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress("http://versioncenter.example:80/VersionCenterService");
+                    System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["VersionCenterAddress"] ?? "http://versioncenter.example:80/VersionCenterService");
                     GlobalCache.versionControlService = new VersionControlServiceClient(binding, endpointAddress);
                 }
                 return GlobalCache.versionControlService;
@@ -1088,10 +1088,10 @@ namespace Galdebex.AutoUpdater
             {
                 Directory.CreateDirectory(path);
             }
-            string path2 = Path.Combine(folder, new FileInfo(sourceFile).Name);
+            string path2 = Path.Combine(path, new FileInfo(sourceFile).Name);
             if (File.Exists(path2))
             {
-                File.Move(path2, "temp/" + Guid.NewGuid().ToString());
+                File.Move(path2, Path.Combine(this._tempFolder, Guid.NewGuid().ToString()));
             }
             File.Move(sourceFile, path2);
         }
