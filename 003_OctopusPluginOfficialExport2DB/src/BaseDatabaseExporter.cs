@@ -52,7 +52,7 @@ namespace Octopus.Plugin.OfficialExport2DB
             {
                 using (IDbConnection conn =this.GetConnection())
                 {
-                    message = Resources.ConnAvailale;                   
+                    message = Octopus.Resources.Properties.Resources.ConnAvailale;                   
                 }
                 return true;
             }
@@ -89,8 +89,7 @@ namespace Octopus.Plugin.OfficialExport2DB
         }
 
         /// <summary>
-        /// Only stores the name; no open connection is switched, and the name is not applied in
-        /// GetConnection as shown here.
+        /// Only stores the name; each exporter's GetConnection applies it to the connections it opens.
         /// </summary>
         public void ChangeDatabase(string database)
         {
@@ -204,6 +203,58 @@ namespace Octopus.Plugin.OfficialExport2DB
                         command.Parameters.Add(p);
                     }
                     command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Inserts each row; with key mappings, updates the rows whose keys match and inserts when
+        /// none match. Values go in as parameters. A failed row is logged, and ends the append
+        /// unless ignoreErrorOnInsert is set.
+        /// </summary>
+        protected void AppendRows(DataTable source, string target, List<DataMapping> mappings, bool ignoreErrorOnInsert, Func<string, string> quote)
+        {
+            List<DataMapping> keys = this.GetKeyFields(mappings);
+            string table = quote(target);
+            string columns = string.Join(",", mappings.Select(m => quote(m.TargetField)));
+            string values = string.Join(",", mappings.Select((m, i) => "@p" + i));
+            string insert = string.Format("INSERT INTO {0} ({1}) VALUES ({2})", table, columns, values);
+            string where = string.Join(" AND ", mappings.Select((m, i) => m.IsKey ? quote(m.TargetField) + "=@p" + i : null).Where(c => c != null));
+            string count = string.Format("SELECT COUNT(1) FROM {0} WHERE {1}", table, where);
+            string update = string.Format("UPDATE {0} SET {1} WHERE {2}", table, string.Join(",", mappings.Select((m, i) => quote(m.TargetField) + "=@p" + i)), where);
+
+            using (IDbConnection conn = this.GetConnection())
+            {
+                foreach (DataRow dr in source.Rows)
+                {
+                    try
+                    {
+                        using (IDbCommand command = conn.CreateCommand())
+                        {
+                            for (int i = 0; i < mappings.Count; i++)
+                            {
+                                IDbDataParameter param = command.CreateParameter();
+                                param.ParameterName = "@p" + i;
+                                param.Value = dr[mappings[i].SourceField];
+                                command.Parameters.Add(param);
+                            }
+                            command.CommandText = insert;
+                            if (keys.Count > 0)
+                            {
+                                command.CommandText = count;
+                                command.CommandText = Convert.ToInt64(command.ExecuteScalar()) == 0 ? insert : update;
+                            }
+                            command.ExecuteNonQuery();
+                        }
+                    }
+                    catch (Exception err)
+                    {
+                        this.LogError(err);
+                        if (!ignoreErrorOnInsert)
+                        {
+                            throw;
+                        }
+                    }
                 }
             }
         }

@@ -6,11 +6,8 @@ using System.Drawing;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraLayout.Customization;
-using DevExpress.XtraLayout.Helpers;
 using Octopus.Plugin.Contract;
 using Size = System.Drawing.Size;
 

@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The tests reach the exporters, which are internal, without the wizard's five-minute connect timeout.
+[assembly: InternalsVisibleTo("Tests")]
