@@ -23,6 +23,33 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
     }
 
+    /// <summary>
+    /// A control that lays out its own parts. Layout can be suspended while the designer sizes it,
+    /// so it is redone on resize and when the control is created.
+    /// </summary>
+    public class SelfLayoutControl : Control, ISupportInitialize
+    {
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            PerformLayout();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
     /// <summary>Styling only: kept, not painted.</summary>
     public class AppearanceObject
     {

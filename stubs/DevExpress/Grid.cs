@@ -208,6 +208,7 @@ namespace DevExpress.XtraGrid
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
         };
         private object dataSource;
+        private Action unhookItems;
 
         public GridControl()
         {
@@ -260,6 +261,8 @@ namespace DevExpress.XtraGrid
 
         private void BuildColumns()
         {
+            unhookItems?.Invoke();
+            unhookItems = null;
             Grid.Columns.Clear();
             Grid.RowHeadersWidth = Math.Max(4, MainView.IndicatorWidth);
             foreach (GridColumn column in MainView.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
@@ -270,11 +273,13 @@ namespace DevExpress.XtraGrid
                 {
                     DataGridViewComboBoxColumn comboColumn = new DataGridViewComboBoxColumn { FlatStyle = FlatStyle.Flat };
                     comboColumn.Items.AddRange(combo.Items.ToArray());
-                    combo.Items.Changed += (s, e) =>
+                    EventHandler refill = (s, e) =>
                     {
                         comboColumn.Items.Clear();
                         comboColumn.Items.AddRange(combo.Items.ToArray());
                     };
+                    combo.Items.Changed += refill;
+                    unhookItems += () => combo.Items.Changed -= refill;
                     gridColumn = comboColumn;
                 }
                 else if (column.ColumnEdit is RepositoryItemCheckEdit)

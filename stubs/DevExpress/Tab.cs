@@ -39,7 +39,7 @@ namespace DevExpress.XtraTab
         }
     }
 
-    public class XtraTabControl : Control, ISupportInitialize
+    public class XtraTabControl : DevExpress.Utils.SelfLayoutControl
     {
         private readonly FlowLayoutPanel headers = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 26 };
         private XtraTabPage selected;
@@ -90,19 +90,6 @@ namespace DevExpress.XtraTab
             headers.Controls.Add(header);
         }
 
-        // Layout can be suspended while the designer sizes this control, so it is redone here.
-        protected override void OnResize(EventArgs e)
-        {
-            base.OnResize(e);
-            PerformLayout();
-        }
-
-        protected override void OnCreateControl()
-        {
-            base.OnCreateControl();
-            PerformLayout();
-        }
-
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
@@ -111,14 +98,6 @@ namespace DevExpress.XtraTab
             {
                 page.Bounds = new Rectangle(0, top, ClientSize.Width, Math.Max(0, ClientSize.Height - top));
             }
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 }

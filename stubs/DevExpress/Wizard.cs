@@ -143,7 +143,7 @@ namespace DevExpress.XtraWizard
         }
     }
 
-    public class WizardControl : Control, ISupportInitialize
+    public class WizardControl : DevExpress.Utils.SelfLayoutControl
     {
         private readonly Panel header = new Panel { Dock = DockStyle.Top, Height = 64, BackColor = Color.White };
         private readonly Label title = new Label { Location = new Point(16, 8), AutoSize = true };
@@ -269,19 +269,6 @@ namespace DevExpress.XtraWizard
             cancelButton.Enabled = selected == null || selected.AllowCancel;
         }
 
-        // Layout can be suspended while the designer sizes this control, so it is redone here.
-        protected override void OnResize(EventArgs e)
-        {
-            base.OnResize(e);
-            PerformLayout();
-        }
-
-        protected override void OnCreateControl()
-        {
-            base.OnCreateControl();
-            PerformLayout();
-        }
-
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
@@ -290,14 +277,6 @@ namespace DevExpress.XtraWizard
             {
                 page.Bounds = area;
             }
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 }
