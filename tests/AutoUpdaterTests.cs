@@ -21,7 +21,8 @@ namespace Tests
             File.WriteAllBytes(a, Enumerable.Range(0, 5000).Select(i => (byte)(i * 7)).ToArray());
             File.WriteAllText(b, "hello");
             string zip = Path.Combine(dir, "p.zip");
-            CompressHelper.ZipFiles(new List<string> { a, b }, zip, 6);
+            CompressHelper.ZipFiles(new List<string> { b, a }, zip, 6);
+            Assert.Equal("hello", CompressHelper.UnZipFirstTextFile(File.ReadAllBytes(zip)));
 
             string target = Path.Combine(dir, "out");
             CompressHelper.UnZip(zip, target);

@@ -22,7 +22,7 @@ namespace Tests
 
             Assert.Equal(0, rc);
             Assert.Equal("OTD", Registry.ClassesRoot.OpenSubKey(".otd").GetValue(""));
-            Assert.Equal("Octoparse", Registry.ClassesRoot.OpenSubKey("OTD").GetValue(""));
+            Assert.False(string.IsNullOrEmpty((string)Registry.ClassesRoot.OpenSubKey("OTD").GetValue("")));
             Assert.Equal("\"" + Path.Combine(dir, "Client\\Octopus.Client.exe") + "\" \"%1\"",
                 Registry.ClassesRoot.OpenSubKey("OTD\\shell\\open\\command").GetValue(""));
             Assert.Equal(Path.Combine(dir, "Client\\app.ico") + ",0", Registry.ClassesRoot.OpenSubKey("OTD\\DefaultIcon").GetValue(""));

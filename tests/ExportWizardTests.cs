@@ -154,6 +154,7 @@ namespace Tests
                 Assert.False(wizard.Form.Visible);
             }
             Assert.Equal(new[] { "1|Red, apple|1.50", "2|Pear|2.25", "3|Say \"hi\"|3.00" }, WizardDriver.Rows("walk"));
+            Assert.StartsWith("<?xml", new CsvExportRuntime(null, settings, null).GetSettingsList(ExporterType.Database).Single().Content, StringComparison.Ordinal);
 
             using (WizardDriver wizard = new WizardDriver("ID,title,price\n1,a,1\n", settings))
             {
@@ -186,23 +187,38 @@ namespace Tests
             {
                 wizard.Next();
                 wizard.C<ComboBoxEdit>("comboBoxEdit_DbType").SelectedItem = "MySql";
-                string caption = null;
-                Timer closer = new Timer { Interval = 200 };
-                closer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != wizard.Form);
-                    if (box != null)
-                    {
-                        caption = box.Text;
-                        box.Close();
-                    }
-                };
-                closer.Start();
-                wizard.Next();
-                closer.Stop();
-                Assert.Equal(R.Tips, caption);
+                Assert.Equal(R.Tips, NextClosingTheMessageBox(wizard));
+                Assert.Equal("wizardPage_SelectServer", wizard.Page);
+
+                // An exporter built from a complete MySQL login is not kept for Oracle's empty fields.
+                wizard.C<TextEdit>("textEdit_MysqlServer").Text = WizardDriver.MySqlAccount.Server;
+                wizard.C<TextEdit>("textEdit_MysqlUserName").Text = WizardDriver.MySqlAccount.UserID;
+                wizard.C<TextEdit>("textEdit_MysqlPwd").Text = WizardDriver.MySqlAccount.Password;
+                wizard.Button("simpleButton_TestConnection").PerformClick();
+                Assert.Equal(R.ConnAvailale, wizard.C<MemoEdit>("labelControl_TestConnResult").Text);
+                wizard.C<ComboBoxEdit>("comboBoxEdit_DbType").SelectedItem = "Oracle";
+                Assert.Equal(R.Tips, NextClosingTheMessageBox(wizard));
                 Assert.Equal("wizardPage_SelectServer", wizard.Page);
             }
+        }
+
+        private static string NextClosingTheMessageBox(WizardDriver wizard)
+        {
+            string caption = null;
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != wizard.Form);
+                if (box != null)
+                {
+                    caption = box.Text;
+                    box.Close();
+                }
+            };
+            closer.Start();
+            wizard.Next();
+            closer.Stop();
+            return caption;
         }
 
         [Fact]

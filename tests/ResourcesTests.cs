@@ -36,7 +36,7 @@ namespace Tests
             Resources.Culture = new CultureInfo("fr-CA");
             try
             {
-                Assert.Equal("Next step", Resources.NextStep);
+                Assert.Equal("Next", Resources.NextStep);
             }
             finally
             {

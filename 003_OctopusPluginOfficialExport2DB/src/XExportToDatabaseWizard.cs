@@ -1726,7 +1726,7 @@ public class XExportToDatabaseWizard: DevExpress.XtraEditors.XtraUserControl, ID
         private void wizardControl_Step1_NextClick(object sender, DevExpress.XtraWizard.WizardCommandButtonClickEventArgs e) {
             if (e.Page == wizardPage_SelectServer) {
                 // The exporter is rebuilt from the current fields each time. If the fields are
-                // incomplete, _exporter keeps whatever instance was built before.
+                // incomplete, there is no exporter.
                 this.BuildExport();
                 if (_exporter == null) {
                     DevExpress.XtraEditors.XtraMessageBox.Show(Octopus.Resources.Properties.Resources.PleaseSetConnInfoRemind, Octopus.Resources.Properties.Resources.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -2111,10 +2111,11 @@ public class XExportToDatabaseWizard: DevExpress.XtraEditors.XtraUserControl, ID
         private void BuildExport()
         {
             string connStr = GetConnectionString();
+            _exporter = null;
 
             if (!string.IsNullOrEmpty(connStr))
             {
-                // Each successful call creates a new exporter and replaces the previous one.
+                // Each call with complete fields creates a new exporter.
                 _exporter = DatabaseExporterBuilder.Create(_dataBaseType);
                 _exporter.ConnectionString = connStr;
                 if (_dataBaseType == DatabaseType.Oracle)

@@ -198,6 +198,7 @@ namespace Galdebex.AutoUpdater
 					{
 						stream = zipFile.GetInputStream(zipEntry);
 						result = new StreamReader(stream).ReadToEnd();
+						break;
 					}
 				}
 			}

@@ -158,7 +158,7 @@ namespace Octopus.Plugin.Contract
                 {
                     new XmlSerializer(o.GetType()).Serialize(writer, o);
                 }
-                return encoding.GetString(stream.ToArray());
+                return encoding.GetString(stream.ToArray()).TrimStart('\uFEFF');
             }
         }
 

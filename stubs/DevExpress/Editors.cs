@@ -362,6 +362,8 @@ namespace DevExpress.XtraEditors
     public class ComboBoxEdit : ComboBox
     {
         private string pendingText;
+        private bool clickedEmpty;
+        private bool reopening;
 
         public event CancelEventHandler QueryPopUp;
 
@@ -425,10 +427,29 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            clickedEmpty = Items.Count == 0;
+            base.OnMouseDown(e);
+            clickedEmpty = false;
+        }
+
         protected override void OnDropDown(EventArgs e)
         {
-            QueryPopUp?.Invoke(this, new CancelEventArgs());
+            if (!reopening)
+            {
+                QueryPopUp?.Invoke(this, new CancelEventArgs());
+            }
             base.OnDropDown(e);
+            // Mono opens no list on a click that finds it empty (it only raises DropDown), so the
+            // list that QueryPopUp filled is opened here, without asking for it again.
+            if (clickedEmpty && Items.Count > 0)
+            {
+                clickedEmpty = false;
+                reopening = true;
+                DroppedDown = true;
+                reopening = false;
+            }
         }
     }
 
