@@ -357,7 +357,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A combo whose items live in Properties.Items. With DisableTextEditor it is pick-only, and
-    /// setting Text selects the matching item. QueryPopUp is raised before the list opens.
+    /// setting Text selects the matching item. The list that opens shows what QueryPopUp filled.
     /// </summary>
     public class ComboBoxEdit : ComboBox
     {
