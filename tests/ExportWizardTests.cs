@@ -154,10 +154,10 @@ namespace Tests
                 Assert.False(wizard.Form.Visible);
             }
             Assert.Equal(new[] { "1|Red, apple|1.50", "2|Pear|2.25", "3|Say \"hi\"|3.00" }, WizardDriver.Rows("walk"));
-            Assert.StartsWith("<?xml", new CsvExportRuntime(null, settings, null).GetSettingsList(ExporterType.Database).Single().Content, StringComparison.Ordinal);
 
             using (WizardDriver wizard = new WizardDriver("ID,title,price\n1,a,1\n", settings))
             {
+                Assert.StartsWith("<?xml", wizard.Runtime.GetSettingsList(ExporterType.Database).Single().Content, StringComparison.Ordinal);
                 wizard.Next();
                 LookUpEdit list = wizard.C<LookUpEdit>("lookUpEdit_Config");
                 list.DroppedDown = true;
