@@ -180,6 +180,29 @@ namespace Tests
             }
         }
 
+        private sealed class UnreadableSourceRuntime : CsvExportRuntime, IManualDataExporterRuntime
+        {
+            internal UnreadableSourceRuntime()
+                : base(new DataTable(), Path.Combine(TestPaths.NewTempDir(), "s.xml"), new ConsoleLogger())
+            {
+            }
+
+            List<DataColumn> IManualDataExporterRuntime.GetSchema()
+            {
+                throw new IOException("The collected data cannot be read.");
+            }
+        }
+
+        [Fact]
+        public void NextStaysDisabledWhenTheSourceSchemaCannotBeRead()
+        {
+            using (Form form = Program.CreateForm(new UnreadableSourceRuntime(), new ConsoleLogger()))
+            {
+                form.Show();
+                Assert.False(Ui.WaitFor(() => Ui.Find<Button>(form, "wizardButton_Next").Enabled, 3));
+            }
+        }
+
         [Fact]
         public void NextWithEmptyConnectionFieldsWarnsAndStays()
         {

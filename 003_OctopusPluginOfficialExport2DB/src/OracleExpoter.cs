@@ -121,15 +121,15 @@ namespace Octopus.Plugin.OfficialExport2DB
                 sql = sbPl.ToString();
             }           
 
-            // Parameters are built in mappings order, but the key block uses key names again in
-            // the WHERE clauses; an OLE DB provider binding by position would see more
-            // placeholders than parameters.
+            // OLE DB binds by position, so parameters follow the placeholders: in the key block
+            // the count's keys, the insert's and the update's columns, then the update's keys.
+            List<DataMapping> bound = keys.Count == 0 ? mappings : keys.Concat(mappings).Concat(mappings).Concat(keys).ToList();
             foreach (DataRow dr in source.Rows)
             {
                 try
                 {
                     List<IDbDataParameter> parameters = new List<IDbDataParameter>();
-                    foreach (DataMapping m in mappings)
+                    foreach (DataMapping m in bound)
                     {
                         IDbDataParameter param = new OleDbParameter();
                         param.ParameterName = m.TargetField;

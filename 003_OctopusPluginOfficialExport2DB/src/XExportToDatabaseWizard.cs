@@ -1697,22 +1697,27 @@ public class XExportToDatabaseWizard: DevExpress.XtraEditors.XtraUserControl, ID
 
         /// <summary>
         /// Both branches do the same steps. Invoke is used only when the event arrives off the UI
-        /// thread.
+        /// thread. When the source schema could not be read, the error is logged and Next stays
+        /// disabled.
         /// </summary>
         private void CompletedWork(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null && Logger != null)
+            {
+                Logger.LogError(e.Error);
+            }
             if (this.InvokeRequired)
             {
                 this.Invoke(new Action(()=>{
                     this.LoadConfigList();
-                    this.welcomeWizardPage.AllowNext = true;
+                    this.welcomeWizardPage.AllowNext = e.Error == null;
                     this.welcomeWizardPage.AllowBack = false;
                 }));
             }
             else
             {
                 this.LoadConfigList();
-                this.welcomeWizardPage.AllowNext = true;
+                this.welcomeWizardPage.AllowNext = e.Error == null;
                 this.welcomeWizardPage.AllowBack = false;
             }
         }
