@@ -64,6 +64,9 @@ namespace Tests
             string dir = TestPaths.NewTempDir();
             string plain = Path.Combine(dir, "plain.txt"), cipher = Path.Combine(dir, "cipher"), back = Path.Combine(dir, "back.txt");
             File.WriteAllText(plain, new string('x', 10000));
+            // Outputs left longer by an earlier run are replaced, not overwritten in part.
+            File.WriteAllText(cipher, new string('y', 20000));
+            File.WriteAllText(back, new string('y', 20000));
             EncryptHelper.Encrypt(plain, cipher, "pw");
             EncryptHelper.Decrypt(cipher, back, "pw");
             Assert.Equal(File.ReadAllText(plain), File.ReadAllText(back));
@@ -127,6 +130,16 @@ namespace Tests
                 Assert.True(progressEvents > 0);
                 Assert.Equal(served, File.ReadAllBytes(downloaded));
             }
+
+            // Nothing listens on this port: the failed download is an error, not a package.
+            string failure = null;
+            ManualResetEvent ended = new ManualResetEvent(false);
+            Downloader refused = new Downloader();
+            refused.DownloadCompleted += (s, e) => { failure = "completed"; ended.Set(); };
+            refused.DownloadError += (s, e) => { failure = e.ErrorMsg; ended.Set(); };
+            refused.StartDownload(new UpdatePackage { DownloadAddress = "http://127.0.0.1:18742/p.zip" });
+            Assert.True(ended.WaitOne(30000));
+            Assert.NotEqual("completed", failure);
         }
 
         [Fact]
@@ -140,7 +153,17 @@ namespace Tests
             File.WriteAllText(source, "new");
 
             IUpdateFileCopy copy = new StandardUpdateFileCopy();
-            copy.Replace(source, folder);
+            // The folder is taken from the program's base directory, not the working directory.
+            string workingDirectory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = TestPaths.NewTempDir();
+            try
+            {
+                copy.Replace(source, folder);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = workingDirectory;
+            }
 
             Assert.Equal("new", File.ReadAllText(installed));
             Assert.False(File.Exists(source));

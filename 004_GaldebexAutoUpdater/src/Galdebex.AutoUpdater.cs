@@ -161,6 +161,7 @@ namespace Galdebex.AutoUpdater
 								}
 							}
 						}
+						stream.Close();
 					}
 				}
 			}
@@ -267,7 +268,12 @@ namespace Galdebex.AutoUpdater
 					memoryStream.Position = 0L;
 					using (GZipStream gzipStream = new GZipStream(memoryStream, CompressionMode.Decompress))
 					{
-						gzipStream.Read(array, 0, array.Length);
+						int num2 = 0;
+						int num3;
+						while (num2 < array.Length && (num3 = gzipStream.Read(array, num2, array.Length - num2)) > 0)
+						{
+							num2 += num3;
+						}
 					}
 					text = Encoding.Unicode.GetString(array);
 					if (text.EndsWith("\0"))
@@ -336,6 +342,22 @@ namespace Galdebex.AutoUpdater
             this.clientDownload.DownloadProgressChanged -= this.UpdateDownloadProgressChanged;
             this.clientDownload.DownloadFileCompleted -= this.UpdateDownloadFileCompleted;
             this.clientDownload.Dispose();
+            if (e.Error != null || e.Cancelled)
+            {
+                if (e.Error != null)
+                {
+                    LogHelper.LogEx(e.Error);
+                }
+                EventHandler<AutoUpdateErrorEventArgs> downloadError = this.DownloadError;
+                if (downloadError != null)
+                {
+                    downloadError(this, new AutoUpdateErrorEventArgs
+                    {
+                        ErrorMsg = "Failed to download file(s) :("
+                    });
+                }
+                return;
+            }
             EventHandler<DownloadCompletedEventArgs> downloadCompleted = this.DownloadCompleted;
             if (downloadCompleted == null)
             {
@@ -411,7 +433,7 @@ namespace Galdebex.AutoUpdater
         public static void Encrypt(string fileIn, string fileOut, string password)
         {
             FileStream fileStream = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-            FileStream fileStream2 = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+            FileStream fileStream2 = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
             PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
             Rijndael rijndael = Rijndael.Create();
             rijndael.Key = passwordDeriveBytes.GetBytes(32);
@@ -516,7 +538,7 @@ namespace Galdebex.AutoUpdater
         {
             using (FileStream fileStream = new FileStream(fileIn, FileMode.Open, FileAccess.Read))
             {
-                using (FileStream fileStream2 = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write))
+                using (FileStream fileStream2 = new FileStream(fileOut, FileMode.Create, FileAccess.Write))
                 {
                     PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
                     using (Rijndael rijndael = Rijndael.Create())
@@ -719,18 +741,29 @@ namespace Galdebex.AutoUpdater
 
         public static bool CheckWritePermission(string path)
         {
+            bool allowed = false;
             try
             {
                 new List<FileSystemRights>();
-                foreach (FileSystemAccessRule fileSystemAccessRule in Directory.GetAccessControl(path, AccessControlSections.Access).GetAccessRules(true, true, typeof(NTAccount)))
+                // Only the current user's and its groups' rules count, and a deny rule wins.
+                WindowsIdentity identity = WindowsIdentity.GetCurrent();
+                foreach (FileSystemAccessRule fileSystemAccessRule in Directory.GetAccessControl(path, AccessControlSections.Access).GetAccessRules(true, true, typeof(SecurityIdentifier)))
                 {
+                    if (!fileSystemAccessRule.IdentityReference.Equals(identity.User) && !identity.Groups.Contains(fileSystemAccessRule.IdentityReference))
+                    {
+                        continue;
+                    }
                     if (fileSystemAccessRule.FileSystemRights.ToString().Contains("WriteData"))
                     {
-                        return true;
+                        if (fileSystemAccessRule.AccessControlType == AccessControlType.Deny)
+                        {
+                            return false;
+                        }
+                        allowed = true;
                     }
                     if (fileSystemAccessRule.FileSystemRights.ToString().Contains("ChangePermissions"))
                     {
-                        return true;
+                        allowed |= fileSystemAccessRule.AccessControlType == AccessControlType.Allow;
                     }
                 }
             }
@@ -738,7 +771,7 @@ namespace Galdebex.AutoUpdater
             {
                 return false;
             }
-            return false;
+            return allowed;
         }
 
         public static bool ConnectFolder(string folder, string username, string password)
@@ -858,7 +891,7 @@ namespace Galdebex.AutoUpdater
 
         public static string HTML_PATH = Path.Combine(FileHelper.BASE_PATH, "html");
 
-        public static string TEMP_PATH = Path.Combine(FileHelper.BASE_PATH, "html");
+        public static string TEMP_PATH = Path.Combine(FileHelper.BASE_PATH, "temp");
     }
 }
 
