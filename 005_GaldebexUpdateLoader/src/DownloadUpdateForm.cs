@@ -43,8 +43,8 @@ namespace Galdebex.UpdateLoader
             // area and the pages act as steps switched only from code.
             tabControl_Main.SelectedTab = tabPage_LatestVersion;
 
-            Process[] processes = Process.GetProcessesByName("Galdebex.UpdateLoader.exe");
-            if (processes != null && processes.Length > 0)
+            Process[] processes = Process.GetProcessesByName("Galdebex.UpdateLoader");
+            if (processes != null && processes.Length > 1)
             {
                 lblLatestVersion.Text = "You've already got the latest version.";
                 return;
@@ -102,18 +102,25 @@ namespace Galdebex.UpdateLoader
         private void button_Install_Click(object sender, EventArgs e)
         {
             //Instal new version
-            Process p = Process.GetProcessById(_mainAppId);
+            Process p = null;
+            try
+            {
+                p = Process.GetProcessById(_mainAppId);
+            }
+            catch (ArgumentException) { }
             if (p != null)
             {
                 MessageBox.Show("The program will be restart,please make sure all of your data has been saved!", "Tip", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 try
                 {
-                    // Any failure to kill or restart is swallowed, and the process still exits
-                    // below.
+                    // A failure to kill or restart is shown, and the process still exits below.
                     p.Kill();
                     Process.Start(_mainApp);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Tip", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
             }
             Environment.Exit(0);
