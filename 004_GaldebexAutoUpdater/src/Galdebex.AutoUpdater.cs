@@ -57,15 +57,14 @@ namespace Galdebex.AutoUpdater
 			{
 				throw new ArgumentException("The Path does not exist.");
 			}
-			foreach (string text in filesToZip)
+			foreach (string file in filesToZip)
 			{
-				if (!File.Exists(text))
+				if (!File.Exists(file))
 				{
-					throw new ArgumentException(string.Format("The File {0} does not exist!", text));
+					throw new ArgumentException(string.Format("The File {0} does not exist!", file));
 				}
 			}
-			byte[] array = CompressHelper.ZipFiles(filesToZip, compression);
-			File.WriteAllBytes(path, array);
+			File.WriteAllBytes(path, CompressHelper.ZipFiles(filesToZip, compression));
 		}
 
 		public static byte[] ZipFiles(List<string> filesToZip, int compression)
@@ -74,14 +73,14 @@ namespace Galdebex.AutoUpdater
 			{
 				throw new ArgumentException("Invalid compression rate.");
 			}
-			foreach (string text in filesToZip)
+			foreach (string file in filesToZip)
 			{
-				if (!File.Exists(text))
+				if (!File.Exists(file))
 				{
-					throw new ArgumentException(string.Format("The File {0} does not exist!", text));
+					throw new ArgumentException(string.Format("The File {0} does not exist!", file));
 				}
 			}
-			byte[] array = null;
+			byte[] result = null;
 			Crc32 crc = new Crc32();
 			using (MemoryStream memoryStream = new MemoryStream())
 			{
@@ -94,22 +93,22 @@ namespace Galdebex.AutoUpdater
 						zipEntry.DateTime = DateTime.Now;
 						using (FileStream fileStream = File.OpenRead(filesToZip[i]))
 						{
-							byte[] array2 = new byte[fileStream.Length];
-							fileStream.Read(array2, 0, array2.Length);
+							byte[] buffer = new byte[fileStream.Length];
+							fileStream.Read(buffer, 0, buffer.Length);
 							zipEntry.Size = fileStream.Length;
 							fileStream.Close();
 							crc.Reset();
-							crc.Update(array2);
+							crc.Update(buffer);
 							zipEntry.Crc = crc.Value;
 							zipOutputStream.PutNextEntry(zipEntry);
-							zipOutputStream.Write(array2, 0, array2.Length);
+							zipOutputStream.Write(buffer, 0, buffer.Length);
 						}
 					}
 					zipOutputStream.Finish();
 				}
-				array = memoryStream.ToArray();
+				result = memoryStream.ToArray();
 			}
-			return array;
+			return result;
 		}
 
 		public static void UnZip(string sourceFile, string targetFolder)
@@ -127,37 +126,35 @@ namespace Galdebex.AutoUpdater
 				memoryStream = new MemoryStream(filebuffer);
 				zipFile = new ZipFile(memoryStream);
 				string fullTargetFolder = Path.GetFullPath(string.IsNullOrEmpty(targetFolder) ? "." : targetFolder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
-				foreach (object obj in zipFile)
+				foreach (ZipEntry zipEntry in zipFile)
 				{
-					ZipEntry zipEntry = (ZipEntry)obj;
 					if (!zipEntry.IsDirectory)
 					{
-						string name = zipEntry.Name;
-						string text = Path.Combine(targetFolder, name);
-						if (!Path.GetFullPath(text).StartsWith(fullTargetFolder, StringComparison.OrdinalIgnoreCase))
+						string filePath = Path.Combine(targetFolder, zipEntry.Name);
+						if (!Path.GetFullPath(filePath).StartsWith(fullTargetFolder, StringComparison.OrdinalIgnoreCase))
 						{
 							continue;
 						}
 						stream = zipFile.GetInputStream(zipEntry);
-						string directoryName = Path.GetDirectoryName(text);
+						string directoryName = Path.GetDirectoryName(filePath);
 						if (directoryName.Length > 0)
 						{
 							Directory.CreateDirectory(directoryName);
 						}
-						if (!(text.ToString() == string.Empty))
+						if (filePath != string.Empty)
 						{
-							using (FileStream fileStream = File.Create(text))
+							using (FileStream fileStream = File.Create(filePath))
 							{
-								int num = 4096;
-								byte[] array = new byte[4096];
+								int count;
+								byte[] buffer = new byte[4096];
 								for (;;)
 								{
-									num = stream.Read(array, 0, array.Length);
-									if (num <= 0)
+									count = stream.Read(buffer, 0, buffer.Length);
+									if (count <= 0)
 									{
 										break;
 									}
-									fileStream.Write(array, 0, num);
+									fileStream.Write(buffer, 0, count);
 								}
 							}
 						}
@@ -192,9 +189,8 @@ namespace Galdebex.AutoUpdater
 			{
 				memoryStream = new MemoryStream(filebuffer);
 				zipFile = new ZipFile(memoryStream);
-				foreach (object obj in zipFile)
+				foreach (ZipEntry zipEntry in zipFile)
 				{
-					ZipEntry zipEntry = (ZipEntry)obj;
 					if (!zipEntry.IsDirectory)
 					{
 						stream = zipFile.GetInputStream(zipEntry);
@@ -238,10 +234,10 @@ namespace Galdebex.AutoUpdater
 						gzipStream.Write(bytes, 0, bytes.Length);
 					}
 					memoryStream.Position = 0L;
-					byte[] array = new byte[memoryStream.Length];
-					memoryStream.Read(array, 0, array.Length);
-					result = new byte[array.Length + 4];
-					Buffer.BlockCopy(array, 0, result, 4, array.Length);
+					byte[] compressed = new byte[memoryStream.Length];
+					memoryStream.Read(compressed, 0, compressed.Length);
+					result = new byte[compressed.Length + 4];
+					Buffer.BlockCopy(compressed, 0, result, 4, compressed.Length);
 					Buffer.BlockCopy(BitConverter.GetBytes(bytes.Length), 0, result, 0, 4);
 				}
 			}
@@ -262,23 +258,23 @@ namespace Galdebex.AutoUpdater
 			{
 				using (MemoryStream memoryStream = new MemoryStream())
 				{
-					int num = BitConverter.ToInt32(buffer, 0);
+					int length = BitConverter.ToInt32(buffer, 0);
 					memoryStream.Write(buffer, 4, buffer.Length - 4);
-					byte[] array = new byte[num];
+					byte[] bytes = new byte[length];
 					memoryStream.Position = 0L;
 					using (GZipStream gzipStream = new GZipStream(memoryStream, CompressionMode.Decompress))
 					{
-						int num2 = 0;
-						int num3;
-						while (num2 < array.Length && (num3 = gzipStream.Read(array, num2, array.Length - num2)) > 0)
+						int offset = 0;
+						int read;
+						while (offset < bytes.Length && (read = gzipStream.Read(bytes, offset, bytes.Length - offset)) > 0)
 						{
-							num2 += num3;
+							offset += read;
 						}
 					}
-					text = Encoding.Unicode.GetString(array);
+					text = Encoding.Unicode.GetString(bytes);
 					if (text.EndsWith("\0"))
 					{
-						text = text.TrimEnd(new char[1]);
+						text = text.TrimEnd('\0');
 					}
 				}
 			}
@@ -432,24 +428,24 @@ namespace Galdebex.AutoUpdater
 
         public static void Encrypt(string fileIn, string fileOut, string password)
         {
-            FileStream fileStream = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-            FileStream fileStream2 = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
+            FileStream fileStreamIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
+            FileStream fileStreamOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
             PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
             Rijndael rijndael = Rijndael.Create();
             rijndael.Key = passwordDeriveBytes.GetBytes(32);
             rijndael.IV = passwordDeriveBytes.GetBytes(16);
-            CryptoStream cryptoStream = new CryptoStream(fileStream2, rijndael.CreateEncryptor(), CryptoStreamMode.Write);
-            int num = 4096;
-            byte[] array = new byte[num];
-            int num2;
+            CryptoStream cryptoStream = new CryptoStream(fileStreamOut, rijndael.CreateEncryptor(), CryptoStreamMode.Write);
+            int bufferLength = 4096;
+            byte[] buffer = new byte[bufferLength];
+            int bytesRead;
             do
             {
-                num2 = fileStream.Read(array, 0, num);
-                cryptoStream.Write(array, 0, num2);
+                bytesRead = fileStreamIn.Read(buffer, 0, bufferLength);
+                cryptoStream.Write(buffer, 0, bytesRead);
             }
-            while (num2 != 0);
+            while (bytesRead != 0);
             cryptoStream.Close();
-            fileStream.Close();
+            fileStreamIn.Close();
         }
 
         public static void EncryptToFile(string clearText, string fileOut)
@@ -469,8 +465,8 @@ namespace Galdebex.AutoUpdater
                     {
                         using (MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(clearText)))
                         {
-                            int num = 4096;
-                            byte[] buffer = new byte[num];
+                            int bufferLength = 4096;
+                            byte[] buffer = new byte[bufferLength];
                             int count;
                             do
                             {
@@ -478,15 +474,15 @@ namespace Galdebex.AutoUpdater
                                 {
                                     break;
                                 }
-                                if (memoryStream.Length < memoryStream.Position + (long)num)
+                                if (memoryStream.Length < memoryStream.Position + bufferLength)
                                 {
-                                    num = Convert.ToInt32(memoryStream.Length - memoryStream.Position);
-                                    buffer = new byte[num];
-                                    count = memoryStream.Read(buffer, 0, num);
+                                    bufferLength = Convert.ToInt32(memoryStream.Length - memoryStream.Position);
+                                    buffer = new byte[bufferLength];
+                                    count = memoryStream.Read(buffer, 0, bufferLength);
                                 }
                                 else
                                 {
-                                    count = memoryStream.Read(buffer, 0, num);
+                                    count = memoryStream.Read(buffer, 0, bufferLength);
                                 }
                                 cryptoStream.Write(buffer, 0, count);
                             }
@@ -536,26 +532,26 @@ namespace Galdebex.AutoUpdater
 
         public static void Decrypt(string fileIn, string fileOut, string password)
         {
-            using (FileStream fileStream = new FileStream(fileIn, FileMode.Open, FileAccess.Read))
+            using (FileStream fileStreamIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read))
             {
-                using (FileStream fileStream2 = new FileStream(fileOut, FileMode.Create, FileAccess.Write))
+                using (FileStream fileStreamOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write))
                 {
                     PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, EncryptHelper.publicKey);
                     using (Rijndael rijndael = Rijndael.Create())
                     {
                         rijndael.Key = passwordDeriveBytes.GetBytes(32);
                         rijndael.IV = passwordDeriveBytes.GetBytes(16);
-                        using (CryptoStream cryptoStream = new CryptoStream(fileStream2, rijndael.CreateDecryptor(), CryptoStreamMode.Write))
+                        using (CryptoStream cryptoStream = new CryptoStream(fileStreamOut, rijndael.CreateDecryptor(), CryptoStreamMode.Write))
                         {
-                            int num = 64;
-                            byte[] array = new byte[num];
-                            int num2;
+                            int bufferLength = 64;
+                            byte[] buffer = new byte[bufferLength];
+                            int bytesRead;
                             do
                             {
-                                num2 = fileStream.Read(array, 0, num);
-                                cryptoStream.Write(array, 0, num2);
+                                bytesRead = fileStreamIn.Read(buffer, 0, bufferLength);
+                                cryptoStream.Write(buffer, 0, bytesRead);
                             }
-                            while (num2 != 0);
+                            while (bytesRead != 0);
                         }
                     }
                 }
@@ -578,8 +574,8 @@ namespace Galdebex.AutoUpdater
                             rijndael.IV = passwordDeriveBytes.GetBytes(16);
                             using (CryptoStream cryptoStream = new CryptoStream(memoryStream, rijndael.CreateDecryptor(), CryptoStreamMode.Write))
                             {
-                                int num = 1024;
-                                byte[] buffer = new byte[num];
+                                int bufferLength = 1024;
+                                byte[] buffer = new byte[bufferLength];
                                 int count;
                                 do
                                 {
@@ -587,15 +583,15 @@ namespace Galdebex.AutoUpdater
                                     {
                                         break;
                                     }
-                                    if (fileStream.Length < fileStream.Position + (long)num)
+                                    if (fileStream.Length < fileStream.Position + bufferLength)
                                     {
-                                        num = Convert.ToInt32(fileStream.Length - fileStream.Position);
-                                        buffer = new byte[num];
-                                        count = fileStream.Read(buffer, 0, num);
+                                        bufferLength = Convert.ToInt32(fileStream.Length - fileStream.Position);
+                                        buffer = new byte[bufferLength];
+                                        count = fileStream.Read(buffer, 0, bufferLength);
                                     }
                                     else
                                     {
-                                        count = fileStream.Read(buffer, 0, num);
+                                        count = fileStream.Read(buffer, 0, bufferLength);
                                     }
                                     cryptoStream.Write(buffer, 0, count);
                                 }
@@ -604,10 +600,7 @@ namespace Galdebex.AutoUpdater
                         }
                     }
                     text = Encoding.UTF8.GetString(memoryStream.GetBuffer());
-                    text = text.TrimEnd(new char[]
-                    {
-                        Convert.ToChar("\0")
-                    });
+                    text = text.TrimEnd('\0');
                 }
             }
             return text;
@@ -698,13 +691,12 @@ namespace Galdebex.AutoUpdater
                     List<byte> list = new List<byte>();
                     for (;;)
                     {
-                        int num = fileStream.ReadByte();
-                        if (num == -1)
+                        int value = fileStream.ReadByte();
+                        if (value == -1)
                         {
                             break;
                         }
-                        byte item = (byte)num;
-                        list.Add(item);
+                        list.Add((byte)value);
                     }
                     result = list.ToArray();
                 }
@@ -744,7 +736,6 @@ namespace Galdebex.AutoUpdater
             bool allowed = false;
             try
             {
-                new List<FileSystemRights>();
                 // Only the current user's and its groups' rules count, and a deny rule wins.
                 WindowsIdentity identity = WindowsIdentity.GetCurrent();
                 foreach (FileSystemAccessRule fileSystemAccessRule in Directory.GetAccessControl(path, AccessControlSections.Access).GetAccessRules(true, true, typeof(SecurityIdentifier)))
@@ -776,7 +767,7 @@ namespace Galdebex.AutoUpdater
 
         public static bool ConnectFolder(string folder, string username, string password)
         {
-            bool flag = false;
+            bool connected = false;
             Process process = new Process();
             try
             {
@@ -791,11 +782,11 @@ namespace Galdebex.AutoUpdater
                 {
                     process.WaitForExit(1000);
                 }
-                string text = process.StandardError.ReadToEnd();
+                string error = process.StandardError.ReadToEnd();
                 process.StandardError.Close();
-                if (string.IsNullOrEmpty(text))
+                if (string.IsNullOrEmpty(error))
                 {
-                    flag = true;
+                    connected = true;
                 }
             }
             catch
@@ -806,7 +797,7 @@ namespace Galdebex.AutoUpdater
                 process.Close();
                 process.Dispose();
             }
-            return flag;
+            return connected;
         }
 
         public static void CopyFile(string filePath, string folder)
@@ -947,13 +938,13 @@ namespace Galdebex.AutoUpdater
                         OpenTimeout = new TimeSpan(0, 10, 0),
                         ReceiveTimeout = new TimeSpan(0, 10, 0),
                         SendTimeout = new TimeSpan(0, 10, 0),
-                        MaxReceivedMessageSize = 2147483647L,
-                        MaxBufferPoolSize = 9223372036854775807L,
-                        MaxBufferSize = 2147483647
+                        MaxReceivedMessageSize = int.MaxValue,
+                        MaxBufferPoolSize = long.MaxValue,
+                        MaxBufferSize = int.MaxValue
                     };
-                    binding.ReaderQuotas.MaxStringContentLength = 2147483647;
-                    binding.ReaderQuotas.MaxArrayLength = 2147483647;
-                    binding.ReaderQuotas.MaxBytesPerRead = 2147483647;
+                    binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+                    binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+                    binding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
                     System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["VersionCenterAddress"] ?? "http://versioncenter.example:80/VersionCenterService");
                     GlobalCache.versionControlService = new VersionControlServiceClient(binding, endpointAddress);
                 }
@@ -1051,7 +1042,7 @@ namespace Galdebex.AutoUpdater
                         xmlTextReader.DtdProcessing = DtdProcessing.Prohibit;
                         xmlTextReader.XmlResolver = null;
                         xmlTextReader.Normalization = false;
-                        return (T)((object)serializer.Deserialize(xmlTextReader));
+                        return (T)serializer.Deserialize(xmlTextReader);
                     }
                 }
                 catch (Exception)
@@ -1117,17 +1108,17 @@ namespace Galdebex.AutoUpdater
 
         public void Replace(string sourceFile, string folder)
         {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
-            if (!Directory.Exists(path))
+            string targetFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
+            if (!Directory.Exists(targetFolder))
             {
-                Directory.CreateDirectory(path);
+                Directory.CreateDirectory(targetFolder);
             }
-            string path2 = Path.Combine(path, new FileInfo(sourceFile).Name);
-            if (File.Exists(path2))
+            string targetFile = Path.Combine(targetFolder, new FileInfo(sourceFile).Name);
+            if (File.Exists(targetFile))
             {
-                File.Move(path2, Path.Combine(this._tempFolder, Guid.NewGuid().ToString()));
+                File.Move(targetFile, Path.Combine(this._tempFolder, Guid.NewGuid().ToString()));
             }
-            File.Move(sourceFile, path2);
+            File.Move(sourceFile, targetFile);
         }
 
         private string _tempFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp");
