@@ -131,12 +131,12 @@ namespace Octopus.ClientSetupLibrary
             // In cmd, "cd" does not switch drives, so the drive letter is sent as its own command.
             // For "D:\Program Files\Octopus" this gives "D:". A targetdir shorter than two
             // characters throws.
-            string driverLetter = installDir.Substring(0, 2);
+            string driveLetter = installDir.Substring(0, 2);
 
             string[] cmd =
                     {
                         "cd \"" + installDir + "\"",
-                        driverLetter,
+                        driveLetter,
                         "Installutil.exe /u Monitor\\Octopus.MonitorService.exe"
                     };
             Cmd(cmd);
@@ -170,7 +170,7 @@ namespace Octopus.ClientSetupLibrary
             p.StandardInput.AutoFlush = true;
             for (int i = 0; i < cmd.Length; i++)
             {
-                p.StandardInput.WriteLine(cmd[i].ToString());
+                p.StandardInput.WriteLine(cmd[i]);
             }
             // Without "exit", cmd keeps waiting on stdin and ReadToEnd never returns.
             p.StandardInput.WriteLine("exit");
