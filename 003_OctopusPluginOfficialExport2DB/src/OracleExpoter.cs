@@ -215,10 +215,10 @@ namespace Octopus.Plugin.OfficialExport2DB
             List<string> tblList = new List<string>();
             using (IDbConnection conn = GetConnection())
             {
-                OleDbConnection mySqlConn = conn as OleDbConnection;
+                OleDbConnection oleDbConn = conn as OleDbConnection;
                 // Tables are restricted to the TableOwner schema (second restriction), unlike the
                 // base version.
-                DataTable dt = mySqlConn.GetSchema("Tables", new string[] { null,this.TableOwner, null, null });
+                DataTable dt = oleDbConn.GetSchema("Tables", new string[] { null,this.TableOwner, null, null });
                 foreach (DataRow dr in dt.Rows)
                 {
                     tblList.Add(dr["table_name"].ToString());

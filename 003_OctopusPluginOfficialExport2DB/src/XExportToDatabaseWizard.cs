@@ -12,18 +12,6 @@ using Octopus.Plugin.Contract;
 using Size = System.Drawing.Size;
 
 namespace Octopus.Plugin.OfficialExport2DB {
-#region Using Directives
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Text;
-using System.Threading;
-using System.Windows.Forms;
-
-#endregion
-
 /// <summary>
 /// Wizard control for exporting collected records to a SQL Server, MySQL or Oracle table. The pages
 /// run in a fixed order: welcome, connection, table and field mapping, export, completion. All
@@ -2134,7 +2122,6 @@ public class XExportToDatabaseWizard: DevExpress.XtraEditors.XtraUserControl, ID
 
         private void gridView_Mapping_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
         {
-            DataRowView tblDetailRow = this.gridView_Mapping.GetRow(e.RowHandle) as DataRowView;
             if (e.RowHandle >= 0)
             {
                 // The default indicator is painted first, then the key icon is drawn on top of it.
@@ -2336,8 +2323,8 @@ public class XExportToDatabaseWizard: DevExpress.XtraEditors.XtraUserControl, ID
                     this.SelectedSettings = temp;
                     if (temp != null)
                     {
-                        // The type text must parse as a DatabaseType, as at 2121. Otherwise
-                        // Enum.Parse throws.
+                        // The type text must parse as a DatabaseType, as in
+                        // comboBoxEdit_DbType_SelectedIndexChanged. Otherwise Enum.Parse throws.
                         this.comboBoxEdit_DbType.Text = temp.DBType;
                         DatabaseType _dataBaseType = ((DatabaseType)Enum.Parse(typeof(DatabaseType), temp.DBType));
                         switch (_dataBaseType)
